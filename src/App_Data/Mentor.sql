@@ -1,0 +1,1 @@
+CREATE TABLE Login (Mobilenumber integer NOT NULL, Username nvarchar PRIMARY KEY, Password integer NOT NULL);

@@ -1,0 +1,1 @@
+<%@ Application Inherits="WebApplication4.MvcApplication" %>
