@@ -1,1 +1,1 @@
-CREATE TABLE Login (Mobilenumber integer NOT NULL, Username nvarchar PRIMARY KEY, Password integer NOT NULL);
+CREATE TABLE Login (Mobilenumber integer NOT NULL, Username nvarchar PRIMARY KEY, Password nvarchar NOT NULL);

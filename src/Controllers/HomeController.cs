@@ -20,6 +20,7 @@ namespace WebApplication4.Controllers
         [HttpPost]
         public ActionResult Register(Models.Login Login)
         {
+            if (!ModelState.IsValid) return View();
             if (db.Logins.Any(x => x.Username == Login.Username)) 
             {
                 ViewBag.Notification = "This account has already existed";
@@ -27,6 +28,7 @@ namespace WebApplication4.Controllers
             }
             else
             {
+                Login.Password = System.Web.Helpers.Crypto.HashPassword(Login.Password);
                 db.Logins.Add(Login);
                 db.SaveChanges();
                 Session["Mobilenumber"] = Login.Mobilenumber.ToString();

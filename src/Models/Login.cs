@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System.Web;
 
 namespace WebApplication4.Models
@@ -5,7 +6,7 @@ namespace WebApplication4.Models
     public class Login
     {
         public long  Mobilenumber { get; set; }
-        public string Username { get; set; }
-        public long Password { get; set; }
+        [Required] public string Username { get; set; }
+        [Required] public string Password { get; set; }
     }
 }
