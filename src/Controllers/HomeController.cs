@@ -32,7 +32,7 @@ namespace WebApplication4.Controllers
                 db.Logins.Add(Login);
                 db.SaveChanges();
                 Session["Mobilenumber"] = Login.Mobilenumber.ToString();
-                Session["Username"] = Login.Username.ToString();
+                Session["Username"] = Login.Username;
                 return RedirectToAction("index","Home");
             }
         }
